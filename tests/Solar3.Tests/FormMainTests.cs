@@ -160,8 +160,11 @@ namespace Solar3.Tests
                 Feld<Button>(form, "BT_StopMessung").PerformClick();
             };
             stopper.Start();
+            DateTime vorher = DateTime.UtcNow.AddHours(1);
             Feld<Button>(form, "BT_StartMessung").PerformClick();
             stopper.Dispose();
+
+            Assert.Contains(Text(form, "StripLabel_Startzeit"), new[] { vorher.ToShortTimeString(), vorher.AddSeconds(1).ToShortTimeString() });
 
             Assert.Equal("Es ist Nacht, keine Messung", info);
             Assert.True(Feld<Button>(form, "BT_StartMessung").Enabled);
