@@ -59,7 +59,7 @@ namespace Solar3.Tests
 
         static string Text(FormMain form, string name)
         {
-            object o = typeof(FormMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            object o = Feld<object>(form, name);
             return o is ToolStripItem ? ((ToolStripItem)o).Text : ((Control)o).Text;
         }
 
