@@ -146,6 +146,9 @@ namespace Solar3
                 }
                 Application.DoEvents(); 
             }
+            // Ende during the run has closed and disposed the window; the quit message of
+            // Application.Exit may have been taken by the loop's DoEvents, so end the process here.
+            if (IsDisposed) Environment.Exit(0);
         }
 
 
