@@ -300,7 +300,9 @@ namespace Solar3
                 Properties.Settings.Default.MaxPowerMC = (int)tmp_MC;
                 Properties.Settings.Default.Save();
             }
-            istwert = (int)((tmp_MC / TB_MaxPowerMC.Value) * 100);
+            // Below a maximum of 100 mW the truncated new maximum can put the percentage above
+            // 100; the bar stops at 100 percent.
+            istwert = Math.Min(100, (int)((tmp_MC / TB_MaxPowerMC.Value) * 100));
             TBar_MC.Value = istwert;
             dr.MC_Power_Proz = istwert;
             L_U_MC_Proz.Text = TBar_MC.Value.ToString("0") + " %";

@@ -269,6 +269,12 @@ namespace Solar3.Tests
             Settings.Default.Reload();
             Assert.Equal(638, Settings.Default.MaxPowerMC);
             Assert.Equal(150, Settings.Default.MaxPowerDS);
+
+            // 0.1 V * 123.3 mA * 85 % = 10.5 mW über dem Maximum 10 mW, gekürzt auf 10 mW
+            File.WriteAllText(geraet, Platine.Replace("10=2458", "10=164").Replace("10/1=246", "10/1=101"));
+            Feld<NumericUpDown>(form, "TB_MaxPowerMC").Value = 10;
+            Assert.True(Messe(form));
+            Assert.Equal(100, Feld<TrackBar>(form, "TBar_MC").Value);
         }
 
         [Fact]
