@@ -75,10 +75,8 @@ namespace Solar3
         private void timer_Laufzeit_Tick(object sender, System.EventArgs e)
         {
             Laufzeit = (GetMEZ() - Startzeit);
-            string tmpstr = Laufzeit.ToString();
-            // Cuts off the fractional seconds; this relies on TimeSpan.ToString containing a '.',
-            // which it has only when the fraction is not zero.
-            tmpstr = tmpstr.Substring(0, tmpstr.IndexOf('.'));
+            // Cuts off the fractional seconds; days stay in front ("1.02:03:04").
+            string tmpstr = new TimeSpan(Laufzeit.Ticks - Laufzeit.Ticks % TimeSpan.TicksPerSecond).ToString();
             StripLabel_RunTime.Text = tmpstr;
         }
 

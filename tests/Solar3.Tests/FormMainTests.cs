@@ -173,6 +173,16 @@ namespace Solar3.Tests
         }
 
         [Fact]
+        public void Laufzeit_ZeigtTageUndGanzeSekunden()
+        {
+            FormMain form = Oeffne();
+            typeof(FormMain).GetField("Startzeit", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(form, DateTime.UtcNow.AddHours(1) - new TimeSpan(1, 2, 3, 4));
+            typeof(FormMain).GetMethod("timer_Laufzeit_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            Assert.Contains(Text(form, "StripLabel_RunTime"), new[] { "1.02:03:04", "1.02:03:05" });
+        }
+
+        [Fact]
         public void Ende_StopptDieTimer()
         {
             FormMain form = Oeffne();
