@@ -319,9 +319,8 @@ namespace Solar3
             dr.Temp = ModulTemp;
             dr.Datum = GetMEZ();
             TimeSpan Messzeit;
-            // Messzeit holds only the time of day; GetMEZ is called once per field, so the parts
-            // can come from different seconds.
-            TimeSpan.TryParse(string.Format("{0}:{1}:{2}", GetMEZ().Hour.ToString(), GetMEZ().Minute.ToString(), GetMEZ().Second.ToString()),out Messzeit);
+            // Messzeit holds only the time of day of Datum, so both come from one clock reading.
+            TimeSpan.TryParse(string.Format("{0}:{1}:{2}", dr.Datum.Hour.ToString(), dr.Datum.Minute.ToString(), dr.Datum.Second.ToString()),out Messzeit);
             dr.Messzeit = Messzeit;
              
             dt.Rows.Add(dr);
