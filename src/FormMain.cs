@@ -174,20 +174,20 @@ namespace Solar3
 
             // Energy is power times the interval in seconds, so the sum is in mWs. Example: 150 mW
             // every 5 s adds 750 mWs per measurement.
-            SumDS += (tmp * (decimal)(TB_Messinterval.Value));
+            SumDS += (tmp * TB_Messinterval.Value);
             //Energieanzeige
             string suffix = "mWs";            
             decimal EnergieAnzeige = SumDS;
             // The second check runs on the value already in Ws, so the display switches to Wh only
             // above 4000 Ws. Example: 5,000,000 mWs becomes 5000 Ws and then about 1.4 Wh.
-            if (EnergieAnzeige > (decimal)1000)
+            if (EnergieAnzeige > 1000)
             {
-                EnergieAnzeige = EnergieAnzeige / (decimal)1000;// das Ergebnis dann in Ws
+                EnergieAnzeige = EnergieAnzeige / 1000;// das Ergebnis dann in Ws
                 suffix = "Ws"; 
             }
-            if (EnergieAnzeige > (decimal)4000)
+            if (EnergieAnzeige > 4000)
             {
-                EnergieAnzeige = EnergieAnzeige / (decimal)3600;// das Ergebnis dann in Wh
+                EnergieAnzeige = EnergieAnzeige / 3600;// das Ergebnis dann in Wh
                 suffix = "Wh"; 
             }
             TB_DS_PowerSum.Text = EnergieAnzeige.ToString("0.0 ") + suffix;
@@ -226,18 +226,18 @@ namespace Solar3
             L_I_PC_aktuell.Text = i_PC.ToString("0.0mA");
             L_Pm_PC_aktuell.Text = tmp_PC.ToString("0.0mW");
 
-            SumPC += (tmp_PC * (decimal)(TB_Messinterval.Value));
+            SumPC += (tmp_PC * TB_Messinterval.Value);
             //Energieanzeige
             suffix = "mWs";
             EnergieAnzeige = SumPC;
-            if (EnergieAnzeige > (decimal)1000)
+            if (EnergieAnzeige > 1000)
             {
-                EnergieAnzeige = EnergieAnzeige / (decimal)1000;// das Ergebnis dann in Ws
+                EnergieAnzeige = EnergieAnzeige / 1000;// das Ergebnis dann in Ws
                 suffix = "Ws";
             }
-            if (EnergieAnzeige > (decimal)4000)
+            if (EnergieAnzeige > 4000)
             {
-                EnergieAnzeige = EnergieAnzeige / (decimal)3600;// das Ergebnis dann in Wh
+                EnergieAnzeige = EnergieAnzeige / 3600;// das Ergebnis dann in Wh
                 suffix = "Wh";
             }
             TB_PC_PowerSum.Text = EnergieAnzeige.ToString("0.0 ") + suffix;
@@ -271,19 +271,19 @@ namespace Solar3
             L_I_MC_aktuell.Text = i_MC.ToString("0.0mA");
             L_Pm_MC_aktuell.Text = tmp_MC.ToString("0.0mW");
             
-            SumMC += (tmp_MC * (decimal)(TB_Messinterval.Value));
+            SumMC += (tmp_MC * TB_Messinterval.Value);
 
             //Energieanzeige
             suffix = "mWs";
             EnergieAnzeige = SumMC;
-            if (EnergieAnzeige > (decimal)1000)
+            if (EnergieAnzeige > 1000)
             {
-                EnergieAnzeige = EnergieAnzeige / (decimal)1000;// das Ergebnis dann in Ws
+                EnergieAnzeige = EnergieAnzeige / 1000;// das Ergebnis dann in Ws
                 suffix = "Ws";
             }
-            if (EnergieAnzeige > (decimal)4000)
+            if (EnergieAnzeige > 4000)
             {
-                EnergieAnzeige = EnergieAnzeige / (decimal)3600;// das Ergebnis dann in Wh
+                EnergieAnzeige = EnergieAnzeige / 3600;// das Ergebnis dann in Wh
                 suffix = "Wh";
             }
             TB_MC_PowerSum.Text = EnergieAnzeige.ToString("0.0 ") + suffix;
@@ -315,7 +315,7 @@ namespace Solar3
             TB_Temp.Text = ModulTemp.ToString("0 °C");
 
             //Speichere in DB
-            dr.Licht = (decimal)0;//soll bis auf weiteres 0 sein
+            dr.Licht = 0;//soll bis auf weiteres 0 sein
             dr.Temp = ModulTemp;
             dr.Datum = GetMEZ();
             TimeSpan Messzeit;
@@ -403,7 +403,7 @@ namespace Solar3
         {
             decimal messwert;
             // The third argument 1 selects the current reading on the shared MC channel 10.
-            if (GetSpannung(10, out messwert,(byte)1) == false)
+            if (GetSpannung(10, out messwert,1) == false)
             {
                 L_I_MCModul.Text = "Fehler";
             }
@@ -445,7 +445,7 @@ namespace Solar3
         /// </returns>
         private bool GetSpannung(byte Kanal, out decimal Spannung)
         {
-            return GetSpannung(Kanal, out Spannung,(byte)0);
+            return GetSpannung(Kanal, out Spannung,0);
         }
 
         /// <summary>
@@ -470,13 +470,13 @@ namespace Solar3
             for (i = 0; i < 20; i++) { write_bytes[i] = 0; }
             for (i = 0; i < 20; i++) { get_buffer[i] = 0; }
 
-            write_bytes[0] = (byte)0x51;//Request MCP965 AD-Wandler (ADCONTROLLED)
+            write_bytes[0] = 0x51;//Request MCP965 AD-Wandler (ADCONTROLLED)
             write_bytes[1] = 1;//Initialisieren
             write_bytes[2] = 0;//egal
             write_bytes[3] = 0;//egal
             // Each of the three steps (initialise, select channel, read result) must return 1; on
             // any failure the method shows a message box, sets Spannung to 0 and returns false.
-            uint retval = usbi.EasyCommand((byte)16, (byte)16, write_bytes, out get_buffer);
+            uint retval = usbi.EasyCommand(16, 16, write_bytes, out get_buffer);
             if (retval != 1)
             {
                 MessageBox.Show("Fehler in USB-Übertragung! \nAD-Wandler konnte nicht initialisiert werden!",
@@ -485,11 +485,11 @@ namespace Solar3
                 return false;
             }
 
-            write_bytes[0] = (byte)0x51;//Request MCP965 AD-Wandler (ADCONTROLLED)
+            write_bytes[0] = 0x51;//Request MCP965 AD-Wandler (ADCONTROLLED)
             write_bytes[1] = 2;//Kanal wählen
             write_bytes[2] = Kanal;//Kanal
             write_bytes[3] = StrommessungMono;//dies ist nur für die Stommessung am Monokristallin-Modul nötig
-            retval = usbi.EasyCommand((byte)16, (byte)16, write_bytes, out get_buffer);
+            retval = usbi.EasyCommand(16, 16, write_bytes, out get_buffer);
             if (retval != 1)
             {
                 MessageBox.Show("Fehler in USB-Übertragung! \nAD-Wandler-Kanal konnte nicht gesetzt werden!",
@@ -498,11 +498,11 @@ namespace Solar3
                 return false;
             }
 
-            write_bytes[0] = (byte)0x51;//Request MCP965 AD-Wandler (ADCONTROLLED)
+            write_bytes[0] = 0x51;//Request MCP965 AD-Wandler (ADCONTROLLED)
             write_bytes[1] = 3;//Wandlungsergebnis lesen
             write_bytes[2] = 0;//egal
             write_bytes[3] = 0;//egal
-            retval = usbi.EasyCommand((byte)16, (byte)16, write_bytes, out get_buffer);
+            retval = usbi.EasyCommand(16, 16, write_bytes, out get_buffer);
             if (retval != 1)
             {
                 MessageBox.Show("Fehler in USB-Übertragung! \nWandlungsergebnis konnte nicht gelesen werden!",
@@ -517,32 +517,32 @@ namespace Solar3
             // Raw reading is a 12-bit count, high byte at get_buffer[3], low byte at
             // get_buffer[2], scaled by Uref/4096. Example: count 2048 with Uref 2.5 V gives 1.25 V
             // before the channel factor.
-            Spannung = (decimal)i1 * (TB_Uref.Value/(decimal)4096);             
+            Spannung = i1 * (TB_Uref.Value/4096);             
 
-            decimal ShuntOrMux = (decimal)0;
+            decimal ShuntOrMux = 0;
             switch (Kanal)
             {
-                case (byte)0:
-                   ShuntOrMux = (decimal)3;//Multiplexer-Faktor
+                case 0:
+                   ShuntOrMux = 3;//Multiplexer-Faktor
                    break;
-                case (byte)1:
-                   ShuntOrMux = (decimal)1;//Shunt
+                case 1:
+                   ShuntOrMux = 1;//Shunt
                    break;
-                case (byte)2:
-                   ShuntOrMux = (decimal)3;//Multiplexer-Faktor
+                case 2:
+                   ShuntOrMux = 3;//Multiplexer-Faktor
                    break;
-                case (byte)4:
-                   ShuntOrMux = (decimal)1;//Shunt
+                case 4:
+                   ShuntOrMux = 1;//Shunt
                    break;
-                case (byte)10:
-                   ShuntOrMux = (decimal)1;//Shunt
+                case 10:
+                   ShuntOrMux = 1;//Shunt
                    break;
-                case (byte)8:
+                case 8:
                    // Voltage divider factor for the temperature sensor channel.
-                   ShuntOrMux = (decimal)1.68;//Multiplexer-Faktor LM35-Z
+                   ShuntOrMux = 1.68m;//Multiplexer-Faktor LM35-Z
                    break;
                 default:
-                   ShuntOrMux = (decimal)1;//Multiplexer-Faktor
+                   ShuntOrMux = 1;//Multiplexer-Faktor
                    break;
             }
             // Current channels divide by the shunt resistance, so the result is in amperes;
@@ -550,13 +550,13 @@ namespace Solar3
             // gives 0.05 A, shown as 50.0 mA.
             switch (Kanal)
             {
-                case (byte)1://DS-Modul Strom
+                case 1://DS-Modul Strom
                    ShuntOrMux /= TB_ShuntDS.Value; //Shunt Dünnschichtmodul
                    break;
-                case (byte)4://PC-Modul Strom
+                case 4://PC-Modul Strom
                    ShuntOrMux /= TB_ShuntPC.Value;//Shunt Polyktristallinmodul
                    break;
-                case (byte)10://MC-Modul Mono I od. U wird versch. gemessen
+                case 10://MC-Modul Mono I od. U wird versch. gemessen
                    // Channel 10 serves both voltage and current of the MC module; only
                    // StrommessungMono == 1 turns the reading into a current.
                    if (StrommessungMono == 1) ShuntOrMux /= TB_ShuntMC.Value;//Shunt Monokristallinmodul
@@ -579,7 +579,7 @@ namespace Solar3
             // Kelvin. Example: 3.005 V against 2.915 V is 90 mV; at 7 mV/K that is about 12.9 K,
             // so 20 °C gives 32 °C after truncation.
             decimal tmp = U_Temp - TB_U_TempRef.Value;//diff Temp-Ref
-            tmp = tmp * (decimal)1000;
+            tmp = tmp * 1000;
             tmp = tmp / TB_Kelvin.Value;
 
             retval = (int)(TB_TempRef.Value + tmp);
@@ -624,10 +624,10 @@ namespace Solar3
         {
             bool b = true;
             i = 0;
-            b = GetSpannung((byte)0, out u);
+            b = GetSpannung(0, out u);
             if(!b){ return b; }
-            b = GetSpannung((byte)1, out i);
-            i = i * (decimal)1000;
+            b = GetSpannung(1, out i);
+            i = i * 1000;
             return b;
         }
 
@@ -635,10 +635,10 @@ namespace Solar3
         {
             bool b = true;
             i = 0;
-            b = GetSpannung((byte)2, out u);
+            b = GetSpannung(2, out u);
             if (!b) { return b; }
-            b = GetSpannung((byte)4, out i);
-            i = i * (decimal)1000;
+            b = GetSpannung(4, out i);
+            i = i * 1000;
             return b;
         }
 
@@ -647,10 +647,10 @@ namespace Solar3
             bool b = true;
             i = 0;
             // Both readings use channel 10; only the mode byte separates voltage from current.
-            b = GetSpannung((byte)10, out u);
+            b = GetSpannung(10, out u);
             if (!b) { return b; }
-            b = GetSpannung((byte)10, out i,(byte)1);
-            i = i * (decimal)1000;
+            b = GetSpannung(10, out i,1);
+            i = i * 1000;
             return b;
         }
 
