@@ -76,8 +76,7 @@ namespace Solar3
         {
             Laufzeit = (GetMEZ() - Startzeit);
             // Cuts off the fractional seconds; days stay in front ("1.02:03:04").
-            string tmpstr = new TimeSpan(Laufzeit.Ticks - Laufzeit.Ticks % TimeSpan.TicksPerSecond).ToString();
-            StripLabel_RunTime.Text = tmpstr;
+            StripLabel_RunTime.Text = new TimeSpan(Laufzeit.Ticks - Laufzeit.Ticks % TimeSpan.TicksPerSecond).ToString();
         }
 
         private void BT_Ende_Click(object sender, System.EventArgs e)
@@ -349,14 +348,12 @@ namespace Solar3
 
         private void BT_devCount_Click(object sender, System.EventArgs e)
         {
-            uint usbcount = usbi.GetDeviceCount(usbi.vid_pid_norm);
-            L_AnzahlDev.Text = usbcount.ToString();
+            L_AnzahlDev.Text = usbi.GetDeviceCount(usbi.vid_pid_norm).ToString();
         }
 
         private void BT_DLL_Vers_Click(object sender, System.EventArgs e)
         {
-            uint retval = usbi.DLLVersion;
-            l_DLLVersion.Text = retval.ToString("X");
+            l_DLLVersion.Text = usbi.DLLVersion.ToString("X");
         }
 
         private void BT_U_DSModul_Click(object sender, System.EventArgs e)
@@ -574,7 +571,6 @@ namespace Solar3
         /// <returns>Berechnete Temperatur</returns>
         private int CalcTemperature(decimal U_Temp)
         {
-            int retval = 0;
             // The difference from the reference voltage is turned into mV and divided by mV per
             // Kelvin. Example: 3.005 V against 2.915 V is 90 mV; at 7 mV/K that is about 12.9 K,
             // so 20 °C gives 32 °C after truncation.
@@ -582,9 +578,7 @@ namespace Solar3
             tmp = tmp * 1000;
             tmp = tmp / TB_Kelvin.Value;
 
-            retval = (int)(TB_TempRef.Value + tmp);
-
-            return retval;
+            return (int)(TB_TempRef.Value + tmp);
         }
 
 
