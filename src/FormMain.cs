@@ -157,7 +157,6 @@ namespace Solar3
             
             //messe DS
             decimal u, i;
-            //messe DS
             if (!GetValuesDS(out u, out i)) { return false; }
             decimal tmp = u * i;
             dr.DS_Strom = i;
@@ -213,7 +212,6 @@ namespace Solar3
 
             //messe PC
             decimal u_PC, i_PC;
-            //messe PC
             if (!GetValuesPC(out u_PC, out i_PC)) { return false; }
             decimal tmp_PC = u_PC * i_PC;
             tmp_PC = tmp_PC * TB_FF_PC.Value / 100;
@@ -258,7 +256,6 @@ namespace Solar3
 
             //messe MC
             decimal u_MC, i_MC;
-            //messe MC
             if (!GetValuesMC(out u_MC, out i_MC)) { return false; }
             decimal tmp_MC = u_MC * i_MC;
             tmp_MC = tmp_MC * TB_FF_MC.Value / 100;
